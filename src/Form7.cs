@@ -16,36 +16,42 @@ namespace WindowsFormsApplication1
             // ShowDialog keeps this menu blocked until the dialog closes. Each click builds a
             // fresh instance, so nothing carries over between openings.
             F.ShowDialog();
+            F.Dispose();
         }
 
         private void لیستکاملToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form3 f = new Form3();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void فروشوسیلهنقلیهToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Form4 f = new Form4();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void لیستفروشوسیلهنقلیهToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form6 f = new Form6();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void گزارشاتفروشخودروToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form8 f = new Form8();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void گزارشاتخریدخودروToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form9 f = new Form9();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void خروجToolStripMenuItem_Click(object sender, EventArgs e)
